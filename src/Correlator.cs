@@ -56,14 +56,13 @@ namespace CorrelatorSingle
           // off below to leave the folder.
           string ctfFilePath = thisAssembly.Location;
 
-          // Only a backslash counts as a separator. For "C:\app\bin\CorrelatorSingle.dll" the last
-          // one is at index 10. If the path held no backslash, LastIndexOf would return -1 and the
-          // Remove below would throw ArgumentOutOfRangeException, which the catch turns into ex_.
-          int lastDelimiter = ctfFilePath.LastIndexOf(@"\");
+          // The platform's separator counts: a backslash on Windows, a slash elsewhere. For
+          // "/app/bin/CorrelatorSingle.dll" the last one is at index 8.
+          int lastDelimiter = ctfFilePath.LastIndexOf(Path.DirectorySeparatorChar);
 
           // Cuts from the last separator to the end, leaving the folder with no trailing
-          // backslash. For the 31-character path above, Remove(10, 31 - 10) is Remove(10, 21),
-          // which gives "C:\app\bin".
+          // separator. For the 29-character path above, Remove(8, 29 - 8) is Remove(8, 21),
+          // which gives "/app/bin".
           ctfFilePath = ctfFilePath.Remove(lastDelimiter, (ctfFilePath.Length - lastDelimiter));
 
           // The resource search below looks for this text. If the embedded file is renamed and

@@ -137,13 +137,14 @@ namespace MathWorks.MATLAB.NET.Utility
 
 
     /// <summary>
-    /// Returns once every figure window is closed.
+    /// Returns once every figure window is closed. Octave reads its commands from a pipe, so it
+    /// runs no input event hooks; the loop lets the fltk toolkit handle the windows' events.
     /// </summary>
     public void WaitForFiguresToDie()
     {
       lock (sync)
       {
-        Execute("while ~isempty(get(0,'children')), pause(0.1); end");
+        Execute("while ~isempty(get(0,'children')), __fltk_check__; pause(0.1); end;");
       }
     }
 

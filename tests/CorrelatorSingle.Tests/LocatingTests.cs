@@ -3,15 +3,10 @@ namespace CorrelatorSingle.Tests
   using System;
   using MathWorks.MATLAB.NET.Arrays;
   using Xunit;
+  using static Signals;
 
   public class LocatingTests
   {
-    private static MWNumericArray N(double value)
-    {
-      return new MWNumericArray(value);
-    }
-
-
     // Leak noise sampled at 10 kHz that reaches sensor B 20 samples (2 ms) before sensor A.
     private static readonly double[] Leak = Signals.Noise(4020, 12);
 

@@ -1,12 +1,22 @@
 namespace CorrelatorSingle.Tests
 {
   using System;
+  using MathWorks.MATLAB.NET.Arrays;
 
   /// <summary>
-  /// Test signals as column matrices.
+  /// Test inputs: scalars, and signals as column matrices.
   /// </summary>
   internal static class Signals
   {
+    /// <summary>
+    /// A scalar input.
+    /// </summary>
+    public static MWNumericArray N(double value)
+    {
+      return new MWNumericArray(value);
+    }
+
+
     /// <summary>
     /// n samples at fs Hz of a sine of frequency f Hz and amplitude 1.
     /// </summary>

@@ -3,15 +3,10 @@ namespace CorrelatorSingle.Tests
   using System;
   using MathWorks.MATLAB.NET.Arrays;
   using Xunit;
+  using static Signals;
 
   public class UltrasoundTests
   {
-    private static MWNumericArray N(double value)
-    {
-      return new MWNumericArray(value);
-    }
-
-
     [Fact]
     public void CorreCalcuOfTwoEqualSignalsGivesCoefficientOne()
     {

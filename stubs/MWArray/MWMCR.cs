@@ -119,7 +119,8 @@ namespace MathWorks.MATLAB.NET.Utility
             argsIn[i].WriteText(writer, "in" + (i + 1));
           }
         }
-        string inputs = string.Join(", ", Enumerable.Range(1, argsIn.Length).Select(i => "mwmcr_in.in" + i));
+        string inputs = string.Join(", ", Enumerable.Range(1, argsIn.Length)
+                                                    .Select(i => "mwmcr_in.in" + i));
         string[] outputs = Enumerable.Range(1, numArgsOut).Select(i => "mwmcr_out" + i).ToArray();
         string call = functionName + "(" + inputs + ");";
         if (numArgsOut > 0)

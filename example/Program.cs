@@ -33,4 +33,5 @@ MWArray dist = correlator.locating(new MWNumericArray(vecB), new MWNumericArray(
                                    zero, zero, zero, material, diamLow, diamHigh);
 Console.WriteLine($"Sound speed in the pipe (getVelo): {velo:F1} m/s");
 Console.WriteLine($"Delay tA - tB: {delay / fs * 1e3:F1} ms");
-Console.WriteLine($"Leak found {((MWNumericArray)dist).ToScalarDouble():F2} m from sensor A (placed at {leakFromA} m)");
+Console.WriteLine($"Leak found {((MWNumericArray)dist).ToScalarDouble():F2} m from sensor A"
+                  + $" (placed at {leakFromA} m)");

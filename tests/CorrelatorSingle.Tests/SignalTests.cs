@@ -87,7 +87,8 @@ namespace CorrelatorSingle.Tests
       MWNumericArray vecB = new MWNumericArray(Signals.Columns(a, Signals.Noise(350, 5)));
       // 1.55 mm at 1550 m/s and 20 ns a sample: windows of 100 samples, three whole ones.
       MWArray[] argsOut = null;
-      new Correlator().calcuCorrCoeffVec(1, ref argsOut, new MWArray[] { vecA, vecB, N(1.55), N(1550), N(20) });
+      new Correlator().calcuCorrCoeffVec(1, ref argsOut,
+                                         new MWArray[] { vecA, vecB, N(1.55), N(1550), N(20) });
       double[,] r = ((MWNumericArray)argsOut[0]).ToArray();
       Assert.Equal(3, r.GetLength(0));
       Assert.Equal(2, r.GetLength(1));

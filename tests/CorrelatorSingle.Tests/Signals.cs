@@ -40,7 +40,8 @@ namespace CorrelatorSingle.Tests
       double[] x = new double[n];
       for (int k = 0; k < n; k++)
       {
-        x[k] = Math.Sqrt(-2 * Math.Log(1 - random.NextDouble())) * Math.Cos(2 * Math.PI * random.NextDouble());
+        x[k] = Math.Sqrt(-2 * Math.Log(1 - random.NextDouble()))
+               * Math.Cos(2 * Math.PI * random.NextDouble());
       }
       return x;
     }

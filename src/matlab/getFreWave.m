@@ -5,11 +5,9 @@ if nargin < 3
   fs = 50e6;
 end
 N = max(length(vecA), length(vecB));
-k = 2:ceil(N/2);
-ampA = abs(fft(vecA(:), N)) / N;
-ampA = ampA(1:floor(N/2)+1);
-ampA(k) = 2 * ampA(k);
-ampB = abs(fft(vecB(:), N)) / N;
-ampB = ampB(1:floor(N/2)+1);
-ampB(k) = 2 * ampB(k);
+amp = abs([fft(vecA(:), N) fft(vecB(:), N)]) / N;
+amp = amp(1:floor(N/2)+1, :);
+amp(2:ceil(N/2), :) = 2 * amp(2:ceil(N/2), :);
+ampA = amp(:, 1);
+ampB = amp(:, 2);
 fre = (0:floor(N/2))' * fs / N;

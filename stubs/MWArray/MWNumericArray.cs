@@ -58,7 +58,9 @@ namespace MathWorks.MATLAB.NET.Arrays
       {
         for (int column = 0; column < values.GetLength(1); column++)
         {
-          writer.Write(" " + values[row, column].ToString("R", CultureInfo.InvariantCulture));
+          // Octave's text format writes infinities as Inf and -Inf, and reads no other form.
+          writer.Write(" " + values[row, column].ToString("R", CultureInfo.InvariantCulture)
+                                                .Replace("Infinity", "Inf"));
         }
         writer.WriteLine();
       }

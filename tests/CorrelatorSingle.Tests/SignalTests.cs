@@ -97,6 +97,13 @@ namespace CorrelatorSingle.Tests
         Assert.Equal(1.0, r[k, 0], 9);
         Assert.True(r[k, 1] < 0.9, "unrelated columns: " + r[k, 1]);
       }
+      // An infinite first sample spoils the first window alone.
+      a[0] = double.PositiveInfinity;
+      MWNumericArray spoilt = new MWNumericArray(Signals.Columns(a));
+      r = ((MWNumericArray)new Correlator().calcuCorrCoeffVec(spoilt, spoilt, N(1.55), N(1550),
+                                                             N(20))).ToArray();
+      Assert.True(double.IsNaN(r[0, 0]));
+      Assert.Equal(1.0, r[2, 0], 9);
     }
 
 
